@@ -148,7 +148,7 @@ public static class PartDefinitions0
         // holds for parts 3, 7 and 9. Keep the two values equal when either one changes.
         return CachingStub0.CreatePartDefinition(
             StandardDictionaryGeneratorStub.CreateDictionary("Metadata", StandardDictionaryGeneratorStub.CreateDictionary("CodeReadiness", (global::NationalInstruments.Core.CodeReadiness)3), "PartType", (global::System.Object)33554435),
-            (nint)(delegate*<global::System.ComponentModel.Composition.Primitives.ComposablePartDefinition, global::System.Collections.Generic.IEnumerable<global::System.ComponentModel.Composition.Primitives.ImportDefinition>>)&ImportsDefinitions0.ae,
+            (nint)(delegate*<global::System.ComponentModel.Composition.Primitives.ComposablePartDefinition, global::System.Collections.Generic.IEnumerable<global::System.ComponentModel.Composition.Primitives.ImportDefinition>>)&ImportsDefinitions0.ImportDefinitions_1,
             (nint)(delegate*<global::System.ComponentModel.Composition.Primitives.ComposablePartDefinition, global::System.Collections.Generic.IEnumerable<global::System.ComponentModel.Composition.Primitives.ExportDefinition>>)&ExportsDefinitions0.ExportDefinitions_1);
     }
     
@@ -164,7 +164,7 @@ public static class PartDefinitions0
     {
         return CachingStub0.CreatePartDefinition(
             StandardDictionaryGeneratorStub.CreateDictionary("Metadata", StandardDictionaryGeneratorStub.CreateDictionary("System.ComponentModel.Composition.CreationPolicy", global::System.ComponentModel.Composition.CreationPolicy.Shared), "PartType", (global::System.Object)33554451),
-            (nint)(delegate*<global::System.ComponentModel.Composition.Primitives.ComposablePartDefinition, global::System.Collections.Generic.IEnumerable<global::System.ComponentModel.Composition.Primitives.ImportDefinition>>)&ImportsDefinitions0.af,
+            (nint)(delegate*<global::System.ComponentModel.Composition.Primitives.ComposablePartDefinition, global::System.Collections.Generic.IEnumerable<global::System.ComponentModel.Composition.Primitives.ImportDefinition>>)&ImportsDefinitions0.ImportDefinitions_3,
             (nint)(delegate*<global::System.ComponentModel.Composition.Primitives.ComposablePartDefinition, global::System.Collections.Generic.IEnumerable<global::System.ComponentModel.Composition.Primitives.ExportDefinition>>)&ExportsDefinitions0.ExportDefinitions_3);
     }
     
@@ -196,7 +196,7 @@ public static class PartDefinitions0
     {
         return CachingStub0.CreatePartDefinition(
             StandardDictionaryGeneratorStub.CreateDictionary("Metadata", StandardDictionaryGeneratorStub.CreateDictionary("System.ComponentModel.Composition.CreationPolicy", global::System.ComponentModel.Composition.CreationPolicy.Shared), "PartType", (global::System.Object)33554482),
-            (nint)(delegate*<global::System.ComponentModel.Composition.Primitives.ComposablePartDefinition, global::System.Collections.Generic.IEnumerable<global::System.ComponentModel.Composition.Primitives.ImportDefinition>>)&ImportsDefinitions0.ag,
+            (nint)(delegate*<global::System.ComponentModel.Composition.Primitives.ComposablePartDefinition, global::System.Collections.Generic.IEnumerable<global::System.ComponentModel.Composition.Primitives.ImportDefinition>>)&ImportsDefinitions0.ImportDefinitions_7,
             (nint)(delegate*<global::System.ComponentModel.Composition.Primitives.ComposablePartDefinition, global::System.Collections.Generic.IEnumerable<global::System.ComponentModel.Composition.Primitives.ExportDefinition>>)&ExportsDefinitions0.ExportDefinitions_7);
     }
     
