@@ -43,16 +43,16 @@ public static class CachingStub0
     /// </summary>
     internal static unsafe global::System.ComponentModel.Composition.Primitives.ComposablePartDefinition CreatePartDefinition(
         global::System.Collections.Generic.IDictionary<string, object> metadata,
-        nint importsDefinceFactory,
-        nint exportsDefinceFactory)
+        nint importDefinitionsFactory,
+        nint exportDefinitionsFactory)
     {
         // A zero pointer becomes a null delegate rather than a delegate that would jump to address
         // zero. Parts with no imports pass zero here, so the part factory must accept null for
         // either callback.
         return PartDefinitionFactory(
             metadata,
-            importsDefinceFactory == 0 ? null : new global::System.Func<global::System.ComponentModel.Composition.Primitives.ComposablePartDefinition, global::System.Collections.Generic.IEnumerable<global::System.ComponentModel.Composition.Primitives.ImportDefinition>>(part => ((delegate*<global::System.ComponentModel.Composition.Primitives.ComposablePartDefinition, global::System.Collections.Generic.IEnumerable<global::System.ComponentModel.Composition.Primitives.ImportDefinition>>)importsDefinceFactory)(part)),
-            exportsDefinceFactory == 0 ? null : new global::System.Func<global::System.ComponentModel.Composition.Primitives.ComposablePartDefinition, global::System.Collections.Generic.IEnumerable<global::System.ComponentModel.Composition.Primitives.ExportDefinition>>(part => ((delegate*<global::System.ComponentModel.Composition.Primitives.ComposablePartDefinition, global::System.Collections.Generic.IEnumerable<global::System.ComponentModel.Composition.Primitives.ExportDefinition>>)exportsDefinceFactory)(part)));
+            importDefinitionsFactory == 0 ? null : new global::System.Func<global::System.ComponentModel.Composition.Primitives.ComposablePartDefinition, global::System.Collections.Generic.IEnumerable<global::System.ComponentModel.Composition.Primitives.ImportDefinition>>(part => ((delegate*<global::System.ComponentModel.Composition.Primitives.ComposablePartDefinition, global::System.Collections.Generic.IEnumerable<global::System.ComponentModel.Composition.Primitives.ImportDefinition>>)importDefinitionsFactory)(part)),
+            exportDefinitionsFactory == 0 ? null : new global::System.Func<global::System.ComponentModel.Composition.Primitives.ComposablePartDefinition, global::System.Collections.Generic.IEnumerable<global::System.ComponentModel.Composition.Primitives.ExportDefinition>>(part => ((delegate*<global::System.ComponentModel.Composition.Primitives.ComposablePartDefinition, global::System.Collections.Generic.IEnumerable<global::System.ComponentModel.Composition.Primitives.ExportDefinition>>)exportDefinitionsFactory)(part)));
     }
 
     /// <summary>
