@@ -147,7 +147,7 @@ public static class PartDefinitions0
         // PartType here equals the Accessors value in ExportDefinitions_1, and the same pairing
         // holds for parts 3, 7 and 9. Keep the two values equal when either one changes.
         return CachingStub0.CreatePartDefinition(
-            StandardDictionaryGeneratorStub.CreateDictionary("Metadata", StandardDictionaryGeneratorStub.CreateDictionary("CodeReadiness", (global::NationalInstruments.Core.CodeReadiness)3), "PartType", (global::System.Object)33554435),
+            StandardDictionaryGeneratorStub.CreateDictionary("Metadata", StandardDictionaryGeneratorStub.CreateDictionary("CodeReadiness", (global::NationalInstruments.Core.CodeReadiness)3), "PartType", 33554435),
             (nint)(delegate*<global::System.ComponentModel.Composition.Primitives.ComposablePartDefinition, global::System.Collections.Generic.IEnumerable<global::System.ComponentModel.Composition.Primitives.ImportDefinition>>)&ImportsDefinitions0.ImportDefinitions_1,
             (nint)(delegate*<global::System.ComponentModel.Composition.Primitives.ComposablePartDefinition, global::System.Collections.Generic.IEnumerable<global::System.ComponentModel.Composition.Primitives.ExportDefinition>>)&ExportsDefinitions0.ExportDefinitions_1);
     }
@@ -155,15 +155,15 @@ public static class PartDefinitions0
     public static unsafe global::System.ComponentModel.Composition.Primitives.ComposablePartDefinition PartDefinition_2()
     {
         return CachingStub0.CreatePartDefinition(
-            StandardDictionaryGeneratorStub.CreateDictionary("PartType", (global::System.Object)33554450),
-            (global::System.IntPtr)0,
+            StandardDictionaryGeneratorStub.CreateDictionary("PartType", 33554450),
+            0,
             (nint)(delegate*<global::System.ComponentModel.Composition.Primitives.ComposablePartDefinition, global::System.Collections.Generic.IEnumerable<global::System.ComponentModel.Composition.Primitives.ExportDefinition>>)&ExportsDefinitions0.ExportDefinitions_2);
     }
     
     public static unsafe global::System.ComponentModel.Composition.Primitives.ComposablePartDefinition PartDefinition_3()
     {
         return CachingStub0.CreatePartDefinition(
-            StandardDictionaryGeneratorStub.CreateDictionary("Metadata", StandardDictionaryGeneratorStub.CreateDictionary("System.ComponentModel.Composition.CreationPolicy", global::System.ComponentModel.Composition.CreationPolicy.Shared), "PartType", (global::System.Object)33554451),
+            StandardDictionaryGeneratorStub.CreateDictionary("Metadata", StandardDictionaryGeneratorStub.CreateDictionary("System.ComponentModel.Composition.CreationPolicy", global::System.ComponentModel.Composition.CreationPolicy.Shared), "PartType", 33554451),
             (nint)(delegate*<global::System.ComponentModel.Composition.Primitives.ComposablePartDefinition, global::System.Collections.Generic.IEnumerable<global::System.ComponentModel.Composition.Primitives.ImportDefinition>>)&ImportsDefinitions0.ImportDefinitions_3,
             (nint)(delegate*<global::System.ComponentModel.Composition.Primitives.ComposablePartDefinition, global::System.Collections.Generic.IEnumerable<global::System.ComponentModel.Composition.Primitives.ExportDefinition>>)&ExportsDefinitions0.ExportDefinitions_3);
     }
@@ -171,31 +171,31 @@ public static class PartDefinitions0
     public static unsafe global::System.ComponentModel.Composition.Primitives.ComposablePartDefinition PartDefinition_4()
     {
         return CachingStub0.CreatePartDefinition(
-            StandardDictionaryGeneratorStub.CreateDictionary("PartType", (global::System.Object)33554477),
-            (global::System.IntPtr)0,
+            StandardDictionaryGeneratorStub.CreateDictionary("PartType", 33554477),
+            0,
             (nint)(delegate*<global::System.ComponentModel.Composition.Primitives.ComposablePartDefinition, global::System.Collections.Generic.IEnumerable<global::System.ComponentModel.Composition.Primitives.ExportDefinition>>)&ExportsDefinitions0.ExportDefinitions_4);
     }
     
     public static unsafe global::System.ComponentModel.Composition.Primitives.ComposablePartDefinition PartDefinition_5()
     {
         return CachingStub0.CreatePartDefinition(
-            StandardDictionaryGeneratorStub.CreateDictionary("PartType", (global::System.Object)33554478),
-            (global::System.IntPtr)0,
+            StandardDictionaryGeneratorStub.CreateDictionary("PartType", 33554478),
+            0,
             (nint)(delegate*<global::System.ComponentModel.Composition.Primitives.ComposablePartDefinition, global::System.Collections.Generic.IEnumerable<global::System.ComponentModel.Composition.Primitives.ExportDefinition>>)&ExportsDefinitions0.ExportDefinitions_5);
     }
     
     public static unsafe global::System.ComponentModel.Composition.Primitives.ComposablePartDefinition PartDefinition_6()
     {
         return CachingStub0.CreatePartDefinition(
-            StandardDictionaryGeneratorStub.CreateDictionary("PartType", (global::System.Object)33554479),
-            (global::System.IntPtr)0,
+            StandardDictionaryGeneratorStub.CreateDictionary("PartType", 33554479),
+            0,
             (nint)(delegate*<global::System.ComponentModel.Composition.Primitives.ComposablePartDefinition, global::System.Collections.Generic.IEnumerable<global::System.ComponentModel.Composition.Primitives.ExportDefinition>>)&ExportsDefinitions0.ExportDefinitions_6);
     }
     
     public static unsafe global::System.ComponentModel.Composition.Primitives.ComposablePartDefinition PartDefinition_7()
     {
         return CachingStub0.CreatePartDefinition(
-            StandardDictionaryGeneratorStub.CreateDictionary("Metadata", StandardDictionaryGeneratorStub.CreateDictionary("System.ComponentModel.Composition.CreationPolicy", global::System.ComponentModel.Composition.CreationPolicy.Shared), "PartType", (global::System.Object)33554482),
+            StandardDictionaryGeneratorStub.CreateDictionary("Metadata", StandardDictionaryGeneratorStub.CreateDictionary("System.ComponentModel.Composition.CreationPolicy", global::System.ComponentModel.Composition.CreationPolicy.Shared), "PartType", 33554482),
             (nint)(delegate*<global::System.ComponentModel.Composition.Primitives.ComposablePartDefinition, global::System.Collections.Generic.IEnumerable<global::System.ComponentModel.Composition.Primitives.ImportDefinition>>)&ImportsDefinitions0.ImportDefinitions_7,
             (nint)(delegate*<global::System.ComponentModel.Composition.Primitives.ComposablePartDefinition, global::System.Collections.Generic.IEnumerable<global::System.ComponentModel.Composition.Primitives.ExportDefinition>>)&ExportsDefinitions0.ExportDefinitions_7);
     }
@@ -203,24 +203,24 @@ public static class PartDefinitions0
     public static unsafe global::System.ComponentModel.Composition.Primitives.ComposablePartDefinition PartDefinition_8()
     {
         return CachingStub0.CreatePartDefinition(
-            StandardDictionaryGeneratorStub.CreateDictionary("PartType", (global::System.Object)33554483),
-            (global::System.IntPtr)0,
+            StandardDictionaryGeneratorStub.CreateDictionary("PartType", 33554483),
+            0,
             (nint)(delegate*<global::System.ComponentModel.Composition.Primitives.ComposablePartDefinition, global::System.Collections.Generic.IEnumerable<global::System.ComponentModel.Composition.Primitives.ExportDefinition>>)&ExportsDefinitions0.ExportDefinitions_8);
     }
     
     public static unsafe global::System.ComponentModel.Composition.Primitives.ComposablePartDefinition PartDefinition_9()
     {
         return CachingStub0.CreatePartDefinition(
-            StandardDictionaryGeneratorStub.CreateDictionary("Metadata", StandardDictionaryGeneratorStub.CreateDictionary("System.ComponentModel.Composition.CreationPolicy", global::System.ComponentModel.Composition.CreationPolicy.NonShared), "PartType", (global::System.Object)33554484),
-            (global::System.IntPtr)0,
+            StandardDictionaryGeneratorStub.CreateDictionary("Metadata", StandardDictionaryGeneratorStub.CreateDictionary("System.ComponentModel.Composition.CreationPolicy", global::System.ComponentModel.Composition.CreationPolicy.NonShared), "PartType", 33554484),
+            0,
             (nint)(delegate*<global::System.ComponentModel.Composition.Primitives.ComposablePartDefinition, global::System.Collections.Generic.IEnumerable<global::System.ComponentModel.Composition.Primitives.ExportDefinition>>)&ExportsDefinitions0.ExportDefinitions_9);
     }
     
     public static unsafe global::System.ComponentModel.Composition.Primitives.ComposablePartDefinition PartDefinition_10()
     {
         return CachingStub0.CreatePartDefinition(
-            StandardDictionaryGeneratorStub.CreateDictionary("PartType", (global::System.Object)33554486),
-            (global::System.IntPtr)0,
+            StandardDictionaryGeneratorStub.CreateDictionary("PartType", 33554486),
+            0,
             (nint)(delegate*<global::System.ComponentModel.Composition.Primitives.ComposablePartDefinition, global::System.Collections.Generic.IEnumerable<global::System.ComponentModel.Composition.Primitives.ExportDefinition>>)&ExportsDefinitions0.ExportDefinitions_10);
     }
 }
@@ -254,7 +254,7 @@ internal static class ExportsDefinitions0
                     { "Weight", 0.5d },
                     { "ForceOpenPinned", false },
                     { "ExportTypeIdentity", "NationalInstruments.Shell.IToolWindowType" }
-                }, "Accessors", (global::System.Object)33554435))
+                }, "Accessors", 33554435))
         };
     }
 
@@ -264,7 +264,7 @@ internal static class ExportsDefinitions0
         {
             CachingStub0.CreateExportDefinition(
                 partDefinition,
-                StandardDictionaryGeneratorStub.CreateDictionary("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.CreateDictionary("XmlLocalName", new[]{"SensorContainer"}, "XmlNamespace", new[]{"http://www.ni.com/SensorLibrary/Model"}, "ExportTypeIdentity", "NationalInstruments.SensorLibrary.SourceModel.SensorContainer(NationalInstruments.SourceModel.IElementCreateInfo)"), "MembertType", (global::System.Object)global::System.Reflection.MemberTypes.Method, "Accessors", (global::System.Object)100663344))
+                StandardDictionaryGeneratorStub.CreateDictionary("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.CreateDictionary("XmlLocalName", new[]{"SensorContainer"}, "XmlNamespace", new[]{"http://www.ni.com/SensorLibrary/Model"}, "ExportTypeIdentity", "NationalInstruments.SensorLibrary.SourceModel.SensorContainer(NationalInstruments.SourceModel.IElementCreateInfo)"), "MembertType", global::System.Reflection.MemberTypes.Method, "Accessors", 100663344))
         };
     }
     
@@ -273,7 +273,7 @@ internal static class ExportsDefinitions0
         return new global::System.ComponentModel.Composition.Primitives.ExportDefinition[]{
             CachingStub0.CreateExportDefinition(
                 partDefinition,
-                StandardDictionaryGeneratorStub.CreateDictionary("ContractName", "NationalInstruments.DynamicProperties.INamespaceSchema", "Metadata", StandardDictionaryGeneratorStub.CreateDictionary("NamespaceName", "http://www.ni.com/SensorLibrary/Model", "SchemaVersion", "4.8.0f0", "ExportTypeIdentity", "NationalInstruments.DynamicProperties.INamespaceSchema", "System.ComponentModel.Composition.CreationPolicy", global::System.ComponentModel.Composition.CreationPolicy.Shared), "Accessors", (global::System.Object)33554451))
+                StandardDictionaryGeneratorStub.CreateDictionary("ContractName", "NationalInstruments.DynamicProperties.INamespaceSchema", "Metadata", StandardDictionaryGeneratorStub.CreateDictionary("NamespaceName", "http://www.ni.com/SensorLibrary/Model", "SchemaVersion", "4.8.0f0", "ExportTypeIdentity", "NationalInstruments.DynamicProperties.INamespaceSchema", "System.ComponentModel.Composition.CreationPolicy", global::System.ComponentModel.Composition.CreationPolicy.Shared), "Accessors", 33554451))
         };
     }
 
@@ -283,7 +283,7 @@ internal static class ExportsDefinitions0
         {
             CachingStub0.CreateExportDefinition(
                 partDefinition,
-                StandardDictionaryGeneratorStub.CreateDictionary("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.CreateDictionary("XmlLocalName", new[]{"Scaling"}, "XmlNamespace", new[]{"http://www.ni.com/SensorLibrary/Model"}, "ExportTypeIdentity", "NationalInstruments.Restricted.SensorLibrary.SourceModel.Scaling(NationalInstruments.SourceModel.IElementCreateInfo)"), "MembertType", (global::System.Object)global::System.Reflection.MemberTypes.Method, "Accessors", (global::System.Object)100663629))
+                StandardDictionaryGeneratorStub.CreateDictionary("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.CreateDictionary("XmlLocalName", new[]{"Scaling"}, "XmlNamespace", new[]{"http://www.ni.com/SensorLibrary/Model"}, "ExportTypeIdentity", "NationalInstruments.Restricted.SensorLibrary.SourceModel.Scaling(NationalInstruments.SourceModel.IElementCreateInfo)"), "MembertType", global::System.Reflection.MemberTypes.Method, "Accessors", 100663629))
         };
     }
 
@@ -293,7 +293,7 @@ internal static class ExportsDefinitions0
         {
             CachingStub0.CreateExportDefinition(
                 partDefinition,
-                StandardDictionaryGeneratorStub.CreateDictionary("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.CreateDictionary("XmlLocalName", new[]{"ScalingContainer"}, "XmlNamespace", new[]{"http://www.ni.com/SensorLibrary/Model"}, "ExportTypeIdentity", "NationalInstruments.Restricted.SensorLibrary.SourceModel.ScalingContainer(NationalInstruments.SourceModel.IElementCreateInfo)"), "MembertType", (global::System.Object)global::System.Reflection.MemberTypes.Method, "Accessors", (global::System.Object)100663644))
+                StandardDictionaryGeneratorStub.CreateDictionary("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.CreateDictionary("XmlLocalName", new[]{"ScalingContainer"}, "XmlNamespace", new[]{"http://www.ni.com/SensorLibrary/Model"}, "ExportTypeIdentity", "NationalInstruments.Restricted.SensorLibrary.SourceModel.ScalingContainer(NationalInstruments.SourceModel.IElementCreateInfo)"), "MembertType", global::System.Reflection.MemberTypes.Method, "Accessors", 100663644))
         };
     }
     
@@ -303,7 +303,7 @@ internal static class ExportsDefinitions0
         {
             CachingStub0.CreateExportDefinition(
                 partDefinition,
-                StandardDictionaryGeneratorStub.CreateDictionary("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.CreateDictionary("XmlLocalName", new[]{"SensorTemplate"}, "XmlNamespace", new[]{"http://www.ni.com/SensorLibrary/Model"}, "ExportTypeIdentity", "NationalInstruments.Restricted.SensorLibrary.SourceModel.SensorTemplate(NationalInstruments.SourceModel.IElementCreateInfo)"), "MembertType", (global::System.Object)global::System.Reflection.MemberTypes.Method, "Accessors", (global::System.Object)100663689))
+                StandardDictionaryGeneratorStub.CreateDictionary("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.CreateDictionary("XmlLocalName", new[]{"SensorTemplate"}, "XmlNamespace", new[]{"http://www.ni.com/SensorLibrary/Model"}, "ExportTypeIdentity", "NationalInstruments.Restricted.SensorLibrary.SourceModel.SensorTemplate(NationalInstruments.SourceModel.IElementCreateInfo)"), "MembertType", global::System.Reflection.MemberTypes.Method, "Accessors", 100663689))
         };
     }
     
@@ -312,7 +312,7 @@ internal static class ExportsDefinitions0
         return new global::System.ComponentModel.Composition.Primitives.ExportDefinition[]{
             CachingStub0.CreateExportDefinition(
                 partDefinition,
-                StandardDictionaryGeneratorStub.CreateDictionary("ContractName", "NationalInstruments.SensorLibrary.SourceModel.ISensorLibrary", "Metadata", StandardDictionaryGeneratorStub.CreateDictionary("ExportTypeIdentity", "NationalInstruments.SensorLibrary.SourceModel.ISensorLibrary", "System.ComponentModel.Composition.CreationPolicy", (global::System.Object)global::System.ComponentModel.Composition.CreationPolicy.Shared), "Accessors", (global::System.Object)33554482))
+                StandardDictionaryGeneratorStub.CreateDictionary("ContractName", "NationalInstruments.SensorLibrary.SourceModel.ISensorLibrary", "Metadata", StandardDictionaryGeneratorStub.CreateDictionary("ExportTypeIdentity", "NationalInstruments.SensorLibrary.SourceModel.ISensorLibrary", "System.ComponentModel.Composition.CreationPolicy", global::System.ComponentModel.Composition.CreationPolicy.Shared), "Accessors", 33554482))
         };
     }
 
@@ -322,7 +322,7 @@ internal static class ExportsDefinitions0
         {
             CachingStub0.CreateExportDefinition(
                 partDefinition,
-                StandardDictionaryGeneratorStub.CreateDictionary("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.CreateDictionary("XmlLocalName", new[]{"SensorLibraryDefinition"}, "XmlNamespace", new[]{"http://www.ni.com/SensorLibrary/Model"}, "ExportTypeIdentity", "NationalInstruments.Restricted.SensorLibrary.SourceModel.SensorLibraryDefinition(NationalInstruments.SourceModel.IElementCreateInfo)"), "MembertType", (global::System.Object)global::System.Reflection.MemberTypes.Method, "Accessors", (global::System.Object)100663771))
+                StandardDictionaryGeneratorStub.CreateDictionary("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.CreateDictionary("XmlLocalName", new[]{"SensorLibraryDefinition"}, "XmlNamespace", new[]{"http://www.ni.com/SensorLibrary/Model"}, "ExportTypeIdentity", "NationalInstruments.Restricted.SensorLibrary.SourceModel.SensorLibraryDefinition(NationalInstruments.SourceModel.IElementCreateInfo)"), "MembertType", global::System.Reflection.MemberTypes.Method, "Accessors", 100663771))
         };
     }
 
@@ -332,7 +332,7 @@ internal static class ExportsDefinitions0
         {
             CachingStub0.CreateExportDefinition(
                 partDefinition,
-                StandardDictionaryGeneratorStub.CreateDictionary("ContractName", "NationalInstruments.SensorLibrary.SourceModel.ISensorContainerFactory", "Metadata", StandardDictionaryGeneratorStub.CreateDictionary("ExportTypeIdentity", "NationalInstruments.SensorLibrary.SourceModel.ISensorContainerFactory", "System.ComponentModel.Composition.CreationPolicy", (global::System.Object)global::System.ComponentModel.Composition.CreationPolicy.NonShared), "Accessors", (global::System.Object)33554484))
+                StandardDictionaryGeneratorStub.CreateDictionary("ContractName", "NationalInstruments.SensorLibrary.SourceModel.ISensorContainerFactory", "Metadata", StandardDictionaryGeneratorStub.CreateDictionary("ExportTypeIdentity", "NationalInstruments.SensorLibrary.SourceModel.ISensorContainerFactory", "System.ComponentModel.Composition.CreationPolicy", global::System.ComponentModel.Composition.CreationPolicy.NonShared), "Accessors", 33554484))
         };
     }
     
@@ -342,7 +342,7 @@ internal static class ExportsDefinitions0
         {
             CachingStub0.CreateExportDefinition(
                 partDefinition,
-                StandardDictionaryGeneratorStub.CreateDictionary("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.CreateDictionary("XmlLocalName", new[]{"SensorCollection"}, "XmlNamespace", new[]{"http://www.ni.com/SensorLibrary/Model"}, "ExportTypeIdentity", "NationalInstruments.Restricted.SensorLibrary.SourceModel.SensorCollection(NationalInstruments.SourceModel.IElementCreateInfo)"), "MembertType", (global::System.Object)global::System.Reflection.MemberTypes.Method, "Accessors", (global::System.Object)100663805))
+                StandardDictionaryGeneratorStub.CreateDictionary("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.CreateDictionary("XmlLocalName", new[]{"SensorCollection"}, "XmlNamespace", new[]{"http://www.ni.com/SensorLibrary/Model"}, "ExportTypeIdentity", "NationalInstruments.Restricted.SensorLibrary.SourceModel.SensorCollection(NationalInstruments.SourceModel.IElementCreateInfo)"), "MembertType", global::System.Reflection.MemberTypes.Method, "Accessors", 100663805))
         };
     }
 }
